@@ -12,6 +12,8 @@ namespace BRAMETIA.Lynx_GM6
     [BepInProcess("GHPC.exe")]
     public partial class Lynx_GM6Plugin : BaseUnityPlugin
     {
+        internal static new ManualLogSource Logger;
+
         /// <summary>
         /// BepInEx calls this once at plugin load, so patches and content registration happen
         /// before play starts.
@@ -31,5 +33,12 @@ namespace BRAMETIA.Lynx_GM6
         }
 
         public static string BasePath { get; private set; } = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+    }
+
+    public static class PluginInfo
+    {
+        public const string PLUGIN_GUID = "BRAMETIA.Lynx_GM6";
+        public const string PLUGIN_NAME = "Lynx_GM6";
+        public const string PLUGIN_VERSION = "1.0.0";
     }
 }
